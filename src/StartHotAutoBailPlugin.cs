@@ -24,8 +24,7 @@ namespace LHAB
 
             if (__instance.playerData.active)
             {
-                // The negative Y flips the hood-off variant upside down while shrinking it.
-                __instance.hoodOffTf.localScale = new Vector3(0.3f, -0.3f, 0.3f);
+                __instance.hoodOffTf.localScale = new Vector3(0.3f, 0.3f, 0.3f);
                 __instance.hoodOnTf.localScale = new Vector3(1, 1, 1);
             }
 
