@@ -25,7 +25,7 @@ namespace LHAB
             if (__instance.playerData.active)
             {
                 __instance.hoodOffTf.localScale = new Vector3(0.3f, 0.3f, 0.3f);
-                __instance.hoodOnTf.localScale = new Vector3(1, 1, 1);
+                __instance.hoodOnTf.localScale = Vector3.one;
             }
 
             // Unity's bool conversion also skips a destroyed head transform.
